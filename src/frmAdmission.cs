@@ -23,10 +23,8 @@ namespace Chapter_04
         {
             double gpa;
             int score;
-            if (txtGPA.Text.Length > 0 && txtScore.Text.Length > 0)
+            if (double.TryParse(txtGPA.Text, out gpa) && int.TryParse(txtScore.Text, out score))
             {
-                gpa = double.Parse(txtGPA.Text);
-                score = int.Parse(txtScore.Text);
                 // An average of 3.0 or more needs a score of 60; a lower average needs 80.
                 if ((gpa >= 3.0 && score >= 60) || (gpa < 3.0 && score >= 80))
                     MessageBox.Show("Accept", "Admission", MessageBoxButtons.OK);

@@ -20,9 +20,8 @@ namespace Chapter_04
         private void cmdCheck_Click(object sender, EventArgs e)
         {
             int year;
-            if (txtYear.Text.Length > 0)
+            if (int.TryParse(txtYear.Text, out year))
             {
-                year = int.Parse(txtYear.Text);
                 // Every fourth year is a leap year, except century years not divisible by 400.
                 if ((year % 4 == 0 && year % 100 != 0) || year % 400 == 0)
                     MessageBox.Show(year + " is a leap year", "Leap Year", MessageBoxButtons.OK);

@@ -22,13 +22,9 @@ namespace Chapter_04
         private void cmdCheck_Click(object sender, EventArgs e)
         {
             int month, day, year, daysInMonth;
-            // Only empty boxes are rejected here; the text is otherwise handed to int.Parse as
-            // typed.
-            if (txtMonth.Text.Length > 0 && txtDay.Text.Length > 0 && txtYear.Text.Length > 0)
+            // Boxes that are empty or hold no whole number are rejected.
+            if (int.TryParse(txtMonth.Text, out month) && int.TryParse(txtDay.Text, out day) && int.TryParse(txtYear.Text, out year))
             {
-                month = int.Parse(txtMonth.Text);
-                day = int.Parse(txtDay.Text);
-                year = int.Parse(txtYear.Text);
                 switch (month)
                 {
                     case 1: case 3: case 5: case 7: case 8: case 10: case 12:

@@ -29,9 +29,8 @@ namespace Chapter_04
         private void cmdGuess_Click(object sender, EventArgs e)
         {
             int guess;
-            if (txtGuess.Text.Length > 0)
+            if (int.TryParse(txtGuess.Text, out guess))
             {
-                guess = int.Parse(txtGuess.Text);
                 // A wrong guess keeps the same number, so the player can close in on it.
                 if (guess > num)
                     MessageBox.Show("Your guess is too high", "Too High", MessageBoxButtons.OK);

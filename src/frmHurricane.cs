@@ -20,9 +20,8 @@ namespace Chapter_04
         private void cmdCategory_Click(object sender, EventArgs e)
         {
             int speed;
-            if (txtSpeed.Text.Length > 0)
+            if (int.TryParse(txtSpeed.Text, out speed))
             {
-                speed = int.Parse(txtSpeed.Text);
                 // Saffir-Simpson lower bounds in miles per hour, strongest first.
                 if (speed >= 157)
                     MessageBox.Show("Category 5 hurricane", "Hurricane", MessageBoxButtons.OK);

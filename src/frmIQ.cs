@@ -20,9 +20,8 @@ namespace Chapter_04
         private void cmdCheck_Click(object sender, EventArgs e)
         {
             int iq;
-            if (txtIQ.Text.Length > 0)
+            if (int.TryParse(txtIQ.Text, out iq))
             {
-                iq = int.Parse(txtIQ.Text);
                 // Scores outside 0 to 200 are refused; the rest are rated against the average of 100.
                 if (iq < 0 || iq > 200)
                     MessageBox.Show("An IQ score must be between 0 and 200", "Error", MessageBoxButtons.OK);

@@ -49,13 +49,9 @@ namespace Chapter_04
         {
             int[] choice = new int[3];
             double winnings;
-            // Only empty boxes are rejected here; the text is otherwise handed to int.Parse as
-            // typed.
-            if (txtNum1.Text.Length > 0 && txtNum2.Text.Length > 0 && txtNum3.Text.Length > 0)
+            // Boxes that are empty or hold no whole number are rejected.
+            if (int.TryParse(txtNum1.Text, out choice[0]) && int.TryParse(txtNum2.Text, out choice[1]) && int.TryParse(txtNum3.Text, out choice[2]))
             {
-                choice[0] = int.Parse(txtNum1.Text);
-                choice[1] = int.Parse(txtNum2.Text);
-                choice[2] = int.Parse(txtNum3.Text);
                 // Prizes: all three picks in the drawn order pay 10000, all three in another order
                 // 1000, any two 100, one 10, none 0. Each level fixes which drawn position a pick
                 // matched, then tests the remaining picks against the remaining positions.

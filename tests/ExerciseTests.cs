@@ -37,6 +37,7 @@ namespace Chapter_04.Tests
                 Assert.Equal("Not a Leap Year: 1900 is not a leap year", Click(form, "cmdCheck", "txtYear", "1900"));
                 Assert.Equal("Not a Leap Year: 2023 is not a leap year", Click(form, "cmdCheck", "txtYear", "2023"));
                 Assert.Equal("Error: You must enter a year", Click(form, "cmdCheck", "txtYear", ""));
+                Assert.Equal("Error: You must enter a year", Click(form, "cmdCheck", "txtYear", "20x4"));
             }
         }
 
@@ -55,6 +56,7 @@ namespace Chapter_04.Tests
                         Click(form, "cmdCheck", "txtMonth", dates[i][0], "txtDay", dates[i][1], "txtYear", dates[i][2]));
                 }
                 Assert.Equal("Error: You must enter a month, day and year", Click(form, "cmdCheck", "txtMonth", "2", "txtDay", "", "txtYear", "2024"));
+                Assert.Equal("Error: You must enter a month, day and year", Click(form, "cmdCheck", "txtMonth", "Feb", "txtDay", "29", "txtYear", "2024"));
             }
         }
 
@@ -79,6 +81,7 @@ namespace Chapter_04.Tests
                 Assert.Equal("Admission: Accept", Click(form, "cmdSubmit", "txtGPA", "2.9", "txtScore", "80"));
                 Assert.Equal("Admission: Reject", Click(form, "cmdSubmit", "txtGPA", "2.9", "txtScore", "79"));
                 Assert.Equal("Error: You must enter a grade point average and a test score", Click(form, "cmdSubmit", "txtGPA", "", "txtScore", "80"));
+                Assert.Equal("Error: You must enter a grade point average and a test score", Click(form, "cmdSubmit", "txtGPA", "3.0", "txtScore", "A"));
             }
         }
 
@@ -92,6 +95,7 @@ namespace Chapter_04.Tests
                     Assert.Equal("Hurricane: Category " + (5 - i) + " hurricane", Click(form, "cmdCategory", "txtSpeed", speeds[i]));
                 Assert.Equal("Hurricane: Not a hurricane", Click(form, "cmdCategory", "txtSpeed", "73"));
                 Assert.Equal("Error: You must enter a wind speed", Click(form, "cmdCategory", "txtSpeed", ""));
+                Assert.Equal("Error: You must enter a wind speed", Click(form, "cmdCategory", "txtSpeed", "fast"));
             }
         }
 
@@ -106,6 +110,7 @@ namespace Chapter_04.Tests
                 Assert.Equal("IQ: Average", Click(form, "cmdCheck", "txtIQ", "100"));
                 Assert.Equal("IQ: Below average", Click(form, "cmdCheck", "txtIQ", "99"));
                 Assert.Equal("Error: You must enter an IQ score", Click(form, "cmdCheck", "txtIQ", ""));
+                Assert.Equal("Error: You must enter an IQ score", Click(form, "cmdCheck", "txtIQ", "high"));
             }
         }
 
@@ -119,6 +124,7 @@ namespace Chapter_04.Tests
                 Assert.Equal("Too Low: Your guess is too low", Click(form, "cmdGuess", "txtGuess", "6"));
                 Assert.Equal("Correct: You guessed it! The number was 7", Click(form, "cmdGuess", "txtGuess", "7"));
                 Assert.Equal("Error: You must enter a guess", Click(form, "cmdGuess", "txtGuess", ""));
+                Assert.Equal("Error: You must enter a guess", Click(form, "cmdGuess", "txtGuess", "seven"));
             }
         }
 
@@ -154,6 +160,7 @@ namespace Chapter_04.Tests
                 form.Draw(1, 1, 1);
                 Assert.Equal("Winnings: The numbers were 1 1 1\nYou won " + 10.0.ToString("c2"), Click(form, "cmdSubmit", "txtNum1", "1", "txtNum2", "2", "txtNum3", "3"));
                 Assert.Equal("Error: You must enter 3 numbers", Click(form, "cmdSubmit", "txtNum1", "1", "txtNum2", "", "txtNum3", "3"));
+                Assert.Equal("Error: You must enter 3 numbers", Click(form, "cmdSubmit", "txtNum1", "1", "txtNum2", "a", "txtNum3", "3"));
             }
         }
     }
